@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace Plugin.NFC {
+	
+	
+	/// <summary>
+	///  This code is generated from the Xamarin.Android.Build.Tasks package
+	///             Changes to this file may cause incorrect behavior and will be lost if
+	///             this file is regenerated.
+	///  </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
+	public partial class Resource {
+		
+		static Resource() {
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+		
+		public Resource() {
+		}
+		
+		public partial class Attribute {
+			
+			static Attribute() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Attribute() {
+			}
+		}
+		
+		public partial class String {
+			
+			// aapt resource value: 0x7f020000
+			public static int library_name = 2130771968;
+			
+			static String() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591

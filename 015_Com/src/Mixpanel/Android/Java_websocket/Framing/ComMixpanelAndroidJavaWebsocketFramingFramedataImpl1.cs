@@ -1,0 +1,515 @@
+using System;
+using Android.Runtime;
+using Com.Mixpanel.Android.Java_websocket.Framing;
+using Java.Interop;
+using Java.Lang;
+using Java.Nio;
+
+namespace Com.Mixpanel.Android.Java_websocket.Framing
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']"
+	[global::Android.Runtime.Register ("com/mixpanel/android/java_websocket/framing/FramedataImpl1", DoNotGenerateAcw=true)]
+	public class FramedataImpl1 : global::Java.Lang.Object, global::Com.Mixpanel.Android.Java_websocket.Framing.IFrameBuilder, global::Com.Mixpanel.Android.Java_websocket.Framing.IFramedata {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/field[@name='emptyarray']"
+		[Register ("emptyarray")]
+		protected static global::System.Collections.Generic.IList<byte> Emptyarray {
+			// Reads the Java static byte array and copies it into a managed list, so edits to the
+			// returned list never reach the Java field.
+			get {
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.StaticFields.GetObjectValue ("emptyarray.[B").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				// The managed list is marshalled into a fresh Java array; a null list stores a
+				// null reference.
+				IntPtr native_value = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
+				try {
+					_members.StaticFields.SetValue ("emptyarray.[B", new JniObjectReference (native_value));
+				} finally {
+					// The local reference is released whether or not the store throws, because the
+					// Java field keeps its own reference once set.
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/field[@name='fin']"
+		[Register ("fin")]
+		protected bool Fin {
+			get {
+				// Reads the Java field directly, bypassing isFin, so a managed override of IsFin
+				// does not affect this value.
+				bool __ret = _members.InstanceFields.GetBooleanValue ("fin.Z", this);
+				return __ret;
+			}
+			set {
+				// Writes the Java field directly, without going through SetFin or any override of
+				// it.
+				_members.InstanceFields.SetValue ("fin.Z", this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/field[@name='optcode']"
+		[Register ("optcode")]
+		protected global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode Optcode {
+			get {
+				// TransferLocalRef hands the local reference from the field read to the wrapper,
+				// which releases it; a null field yields null.
+				return global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode> (_members.InstanceFields.GetObjectValue ("optcode.Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				// A null opcode becomes a zero handle, which stores a Java null in the field.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.InstanceFields.SetValue ("optcode.Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;", this, new JniObjectReference (native_value));
+				} finally {
+					// Released in finally so a failed store does not leak a local reference.
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/field[@name='transferemasked']"
+		[Register ("transferemasked")]
+		protected bool Transferemasked {
+			get {
+				// Direct field read, independent of any override of TransfereMasked.
+				bool __ret = _members.InstanceFields.GetBooleanValue ("transferemasked.Z", this);
+				return __ret;
+			}
+			set {
+				_members.InstanceFields.SetValue ("transferemasked.Z", this, value);
+			}
+		}
+
+		/// <summary>
+		/// Resolves the Java class by its JNI name; every field and method lookup below goes
+		/// through this object, so the name must match the Java class exactly.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mixpanel/android/java_websocket/framing/FramedataImpl1", typeof (FramedataImpl1));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		protected override IntPtr ThresholdClass {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		/// <summary>
+		/// Used when wrapping an existing Java object; transfer says whether this wrapper takes
+		/// over the given reference.
+		/// </summary>
+		protected FramedataImpl1 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/constructor[@name='FramedataImpl1' and count(parameter)=0]"
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe FramedataImpl1 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A subclass registered with Java may already have created the Java peer; in that case
+			// no second Java object is created.
+			if (Handle != global::System.IntPtr.Zero)
+				return;
+
+			// GetType() lets a managed subclass build its own Java peer type rather than this
+			// class.
+			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			// The handle is attached before FinishCreateInstance runs, so calls made back into
+			// managed code during construction find this wrapper.
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/constructor[@name='FramedataImpl1' and count(parameter)=1 and parameter[1][@type='com.mixpanel.android.java_websocket.framing.Framedata']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/mixpanel/android/java_websocket/framing/Framedata;)V", "")]
+		public unsafe FramedataImpl1 (global::Com.Mixpanel.Android.Java_websocket.Framing.IFramedata? f) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creation when a derived class already produced the Java peer.
+			if (Handle != global::System.IntPtr.Zero)
+				return;
+
+			try {
+				 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null frame is passed to Java as a null reference; how Java treats it is
+				// decided on the Java side.
+				__args [0] = new JniArgumentValue ((f == null) ? IntPtr.Zero : ((global::Java.Lang.Object) f).Handle);
+				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/mixpanel/android/java_websocket/framing/Framedata;)V", GetType (), __args);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/mixpanel/android/java_websocket/framing/Framedata;)V", this, __args);
+			} finally {
+				// Keeps the argument reachable until the Java call returns, so its Java object
+				// cannot be collected while only the raw handle is in use.
+				global::System.GC.KeepAlive (f);
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/constructor[@name='FramedataImpl1' and count(parameter)=1 and parameter[1][@type='com.mixpanel.android.java_websocket.framing.Framedata.Opcode']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;)V", "")]
+		public unsafe FramedataImpl1 (global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode? op) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creation when a derived class already produced the Java peer.
+			if (Handle != global::System.IntPtr.Zero)
+				return;
+
+			try {
+				 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null opcode is passed as a Java null reference.
+				__args [0] = new JniArgumentValue ((op == null) ? IntPtr.Zero : ((global::Java.Lang.Object) op).Handle);
+				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;)V", GetType (), __args);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;)V", this, __args);
+			} finally {
+				// Keeps op alive until the constructor call into Java has finished.
+				global::System.GC.KeepAlive (op);
+			}
+		}
+
+		static global::System.Delegate? cb_isFin;
+#pragma warning disable 0169
+		/// <summary>
+		/// Builds the JNI callback once and caches it; Java uses it when a managed subclass
+		/// overrides IsFin.
+		/// </summary>
+		static global::System.Delegate GetIsFinHandler ()
+		{
+			if (cb_isFin is null)
+				cb_isFin = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsFin);
+			return cb_isFin;
+		}
+
+		/// <summary>
+		/// Entry point called from Java; it finds the managed wrapper for the Java object and
+		/// forwards to the possibly overridden property.
+		/// </summary>
+		static bool n_IsFin (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsFin;
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe bool IsFin {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='isFin' and count(parameter)=0]"
+			[Register ("isFin", "()Z", "GetIsFinHandler")]
+			get {
+				// The id is name plus JNI signature and must match the Java method, or lookup
+				// fails at run time.
+				const string __id = "isFin.()Z";
+				// A virtual call, so a Java subclass override of isFin runs too.
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		static global::System.Delegate? cb_getOpcode;
+#pragma warning disable 0169
+		static global::System.Delegate GetGetOpcodeHandler ()
+		{
+			if (cb_getOpcode is null)
+				cb_getOpcode = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetOpcode);
+			return cb_getOpcode;
+		}
+
+		/// <summary>
+		/// Returns a new local reference to the opcode's Java object; Java owns and releases it
+		/// after the callback.
+		/// </summary>
+		static IntPtr n_GetOpcode (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.Opcode);
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode Opcode {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='getOpcode' and count(parameter)=0]"
+			[Register ("getOpcode", "()Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;", "GetGetOpcodeHandler")]
+			get {
+				const string __id = "getOpcode.()Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// The null-forgiving operator only silences the warning; a null returned by Java
+				// still yields null.
+				return global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static global::System.Delegate? cb_getPayloadData;
+#pragma warning disable 0169
+		static global::System.Delegate GetGetPayloadDataHandler ()
+		{
+			if (cb_getPayloadData is null)
+				cb_getPayloadData = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetPayloadData);
+			return cb_getPayloadData;
+		}
+
+		/// <summary>
+		/// Hands Java a local reference to the buffer's Java object, not a copy of its bytes.
+		/// </summary>
+		static IntPtr n_GetPayloadData (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.PayloadData);
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe global::Java.Nio.ByteBuffer PayloadData {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='getPayloadData' and count(parameter)=0]"
+			[Register ("getPayloadData", "()Ljava/nio/ByteBuffer;", "GetGetPayloadDataHandler")]
+			get {
+				const string __id = "getPayloadData.()Ljava/nio/ByteBuffer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// Wraps the Java buffer; the wrapper and Java share the same buffer, so position
+				// or content changes show on both sides.
+				return global::Java.Lang.Object.GetObject<global::Java.Nio.ByteBuffer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static global::System.Delegate? cb_getTransfereMasked;
+#pragma warning disable 0169
+		static global::System.Delegate GetGetTransfereMaskedHandler ()
+		{
+			if (cb_getTransfereMasked is null)
+				cb_getTransfereMasked = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetTransfereMasked);
+			return cb_getTransfereMasked;
+		}
+
+		static bool n_GetTransfereMasked (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TransfereMasked;
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe bool TransfereMasked {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='getTransfereMasked' and count(parameter)=0]"
+			[Register ("getTransfereMasked", "()Z", "GetGetTransfereMaskedHandler")]
+			get {
+				const string __id = "getTransfereMasked.()Z";
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		static global::System.Delegate? cb_append_Lcom_mixpanel_android_java_websocket_framing_Framedata_;
+#pragma warning disable 0169
+		static global::System.Delegate GetAppend_Lcom_mixpanel_android_java_websocket_framing_Framedata_Handler ()
+		{
+			if (cb_append_Lcom_mixpanel_android_java_websocket_framing_Framedata_ is null)
+				cb_append_Lcom_mixpanel_android_java_websocket_framing_Framedata_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Append_Lcom_mixpanel_android_java_websocket_framing_Framedata_);
+			return cb_append_Lcom_mixpanel_android_java_websocket_framing_Framedata_;
+		}
+
+		/// <summary>
+		/// Called from Java; both the frame and its argument are looked up without taking over
+		/// their references, since Java still owns them.
+		/// </summary>
+		static void n_Append_Lcom_mixpanel_android_java_websocket_framing_Framedata_ (IntPtr jnienv, IntPtr native__this, IntPtr native_nextframe)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The null-forgiving operator hides the case where Java passes null; Append then
+			// receives null.
+			var nextframe = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.IFramedata> (native_nextframe, JniHandleOwnership.DoNotTransfer)!;
+			__this.Append (nextframe);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='append' and count(parameter)=1 and parameter[1][@type='com.mixpanel.android.java_websocket.framing.Framedata']]"
+		[Register ("append", "(Lcom/mixpanel/android/java_websocket/framing/Framedata;)V", "GetAppend_Lcom_mixpanel_android_java_websocket_framing_Framedata_Handler")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe void Append (global::Com.Mixpanel.Android.Java_websocket.Framing.IFramedata? nextframe)
+		{
+			try {
+				 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null nextframe is sent as a Java null; its handling is left to the Java
+				// method.
+				__args [0] = new JniArgumentValue ((nextframe == null) ? IntPtr.Zero : ((global::Java.Lang.Object) nextframe).Handle);
+				const string __id = "append.(Lcom/mixpanel/android/java_websocket/framing/Framedata;)V";
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Keeps nextframe alive until the Java call has finished with its handle.
+				global::System.GC.KeepAlive (nextframe);
+			}
+		}
+
+		static global::System.Delegate? cb_setFin_Z;
+#pragma warning disable 0169
+		static global::System.Delegate GetSetFin_ZHandler ()
+		{
+			if (cb_setFin_Z is null)
+				cb_setFin_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetFin_Z);
+			return cb_setFin_Z;
+		}
+
+		/// <summary>
+		/// Called from Java with a plain boolean, so no reference handling is needed.
+		/// </summary>
+		static void n_SetFin_Z (IntPtr jnienv, IntPtr native__this, bool fin)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetFin (fin);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='setFin' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setFin", "(Z)V", "GetSetFin_ZHandler")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe void SetFin (bool fin)
+		{
+			 // A primitive argument needs no KeepAlive, unlike the reference-taking methods.
+			 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (fin);
+			const string __id = "setFin.(Z)V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+		static global::System.Delegate? cb_setOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_;
+#pragma warning disable 0169
+		static global::System.Delegate GetSetOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_Handler ()
+		{
+			if (cb_setOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_ is null)
+				cb_setOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_);
+			return cb_setOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_;
+		}
+
+		/// <summary>
+		/// Called from Java; the opcode is wrapped without taking ownership of the caller's
+		/// reference.
+		/// </summary>
+		static void n_SetOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_optcode)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var optcode = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode> (native_optcode, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetOptcode (optcode);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='setOptcode' and count(parameter)=1 and parameter[1][@type='com.mixpanel.android.java_websocket.framing.Framedata.Opcode']]"
+		[Register ("setOptcode", "(Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;)V", "GetSetOptcode_Lcom_mixpanel_android_java_websocket_framing_Framedata_Opcode_Handler")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe void SetOptcode (global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataOpcode? optcode)
+		{
+			try {
+				 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null opcode is sent to Java as a null reference.
+				__args [0] = new JniArgumentValue ((optcode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) optcode).Handle);
+				const string __id = "setOptcode.(Lcom/mixpanel/android/java_websocket/framing/Framedata$Opcode;)V";
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Keeps optcode reachable until the Java call returns.
+				global::System.GC.KeepAlive (optcode);
+			}
+		}
+
+		static global::System.Delegate? cb_setPayload_Ljava_nio_ByteBuffer_;
+#pragma warning disable 0169
+		static global::System.Delegate GetSetPayload_Ljava_nio_ByteBuffer_Handler ()
+		{
+			if (cb_setPayload_Ljava_nio_ByteBuffer_ is null)
+				cb_setPayload_Ljava_nio_ByteBuffer_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPayload_Ljava_nio_ByteBuffer_);
+			return cb_setPayload_Ljava_nio_ByteBuffer_;
+		}
+
+		/// <summary>
+		/// Called from Java; the buffer is wrapped, not copied, so the managed override sees the
+		/// caller's buffer.
+		/// </summary>
+		static void n_SetPayload_Ljava_nio_ByteBuffer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_payload)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var payload = global::Java.Lang.Object.GetObject<global::Java.Nio.ByteBuffer> (native_payload, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetPayload (payload);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='setPayload' and count(parameter)=1 and parameter[1][@type='java.nio.ByteBuffer']]"
+		[Register ("setPayload", "(Ljava/nio/ByteBuffer;)V", "GetSetPayload_Ljava_nio_ByteBuffer_Handler")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe void SetPayload (global::Java.Nio.ByteBuffer? payload)
+		{
+			try {
+				 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// The buffer is passed by reference; Java may keep and later change the same
+				// buffer.
+				__args [0] = new JniArgumentValue ((payload == null) ? IntPtr.Zero : ((global::Java.Lang.Object) payload).Handle);
+				const string __id = "setPayload.(Ljava/nio/ByteBuffer;)V";
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Keeps payload reachable until the Java call returns.
+				global::System.GC.KeepAlive (payload);
+			}
+		}
+
+		static global::System.Delegate? cb_setTransferemasked_Z;
+#pragma warning disable 0169
+		static global::System.Delegate GetSetTransferemasked_ZHandler ()
+		{
+			if (cb_setTransferemasked_Z is null)
+				cb_setTransferemasked_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetTransferemasked_Z);
+			return cb_setTransferemasked_Z;
+		}
+
+		/// <summary>
+		/// Called from Java; forwards the flag to the possibly overridden managed method.
+		/// </summary>
+		static void n_SetTransferemasked_Z (IntPtr jnienv, IntPtr native__this, bool transferemasked)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Framing.FramedataImpl1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetTransferemasked (transferemasked);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.java_websocket.framing']/class[@name='FramedataImpl1']/method[@name='setTransferemasked' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setTransferemasked", "(Z)V", "GetSetTransferemasked_ZHandler")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't affect types generated by generator.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2075:UnrecognizedReflectionPattern", Justification = "Trimming doesn't affect types generated by generator.")]
+		public virtual unsafe void SetTransferemasked (bool transferemasked)
+		{
+			 // A primitive argument, so nothing has to be kept alive.
+			 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (transferemasked);
+			const string __id = "setTransferemasked.(Z)V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+	}
+}
