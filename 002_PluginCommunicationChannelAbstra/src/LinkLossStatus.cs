@@ -26,6 +26,26 @@ namespace Plugin.CommunicationChannel.Abstractions
 
         START_WRITING_DATA = 9,
 
-        MANUAL = 20
+        MANUAL = 20,
+
+        LINK_LOSS_DURING_INTERFACE_REQUEST = 21,
+
+        LINK_LOSS_AFTER_R_APDU_SENT = 22,
+
+        CommunicationError = 23,
+
+        SendError = 24,
+
+        NotConnectedOnRequest = 25,
+
+        NotConnectedOnResponse = 26,
+
+        LinkLostOnRequest = 27,
+
+        LinkLostOnResponse = 28,
+
+        ServiceDiscoveryConnectionLost = 29,
+
+        ConnectionLost = 30
     }
 }

@@ -11,7 +11,7 @@ namespace Plugin.Serial.Abstractions
         /// 通讯渠道类型标识符。
         /// </summary>
         /// <value>指示该类中如何进行数据通讯.</value>
-        public DeviceCommunicationType DeviceCommunicationType => DeviceCommunicationType.Serial;
+        public DeviceCommunicationType DeviceCommunicationType => DeviceCommunicationType.SERIAL;
 
         /// <summary>
         /// 串口通讯时，当前串口名称；USB通讯时，设备名称；以太网通讯时，服务器IP和端口Socket

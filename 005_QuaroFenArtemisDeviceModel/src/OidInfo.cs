@@ -25,9 +25,10 @@ namespace QuaroFen.Artemis.DeviceModel
         public OidType? OidType { get; set; }
 
         /// <summary>
-        /// The "kcv" key must be present when reading, though its value may be null.
+        /// The "kcv" key must be present when reading, though its value may be null, so it is
+        /// written even when null.
         /// </summary>
-        [JsonProperty("kcv", Required = Required.AllowNull)]
+        [JsonProperty("kcv", Required = Required.AllowNull, DefaultValueHandling = DefaultValueHandling.Include)]
         public string Kcv { get; set; }
 
         public XmlSchema GetSchema()

@@ -3,7 +3,7 @@ using System.IO.Abstractions;
 
 namespace QuaroFen.Artemis.DeviceModel.Converters;
 
-public class ConfigConverter : IConfigConverter
+public class ConfigConverter : IFormatConverter<Configuration>
 {
     private readonly IFileSystem fileSystem;
 
