@@ -16,6 +16,7 @@ namespace Example
         public static async Task<int> Main(string[] args)
         {
             RegisterDeviceModelJobs();
+            RegisterLogJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

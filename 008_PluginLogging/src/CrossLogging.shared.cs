@@ -20,13 +20,9 @@ namespace Plugin.Logging
         /// </summary>
         public static Abstractions.ILogService Current
         {
-            // The error is raised on each read, not once, because the lazy value stays null after
-            // the factory has run.
             get
             {
                 var ret = Implementation.Value;
-                // In this build the factory returns null, so every read of Current throws instead
-                // of handing callers a null service.
                 if (ret == null)
                 {
                     throw NotImplementedInReferenceAssembly();
@@ -37,9 +33,7 @@ namespace Plugin.Logging
 
         static ILogService CreateLogService()
         {
-            // No platform implementation exists here, so the null result makes Current raise the
-            // not-implemented error.
-            return null;
+            return new LogService();
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Plugin.Logging.Encrypt
         {
             encrypter = new RSAEncrypter();
 
-            communicationLogFile = new CommunicationLogFile();
+            communicationLogFile = new CommunicationLogFile(encrypter);
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace Plugin.Logging.Encrypt
         /// </summary>
         public string EncryptAsync(string Message)
         {
-            return encrypter.EncryptAsync(Message);
+            return encrypter.Encrypt(Message);
         }
     }
 }

@@ -21,7 +21,10 @@ namespace Plugin.Logging.Encrypt.LogFile
         private static ReaderWriterLockSlim CommunicationLogFileLock = new ReaderWriterLockSlim();
         readonly IEncrypter encrypter;
         public bool IsRMLFileExists => RMLFiles.Count() > 0;
-        private String RootDirectory => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        /// <summary>
+        /// Created when missing, as a desktop may have no documents folder yet.
+        /// </summary>
+        private String RootDirectory => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
         private string FilePath = "";
 
         private FileInfo[] RMLFiles
