@@ -18,6 +18,7 @@ namespace Example
             RegisterDeviceModelJobs();
             RegisterLogJobs();
             RegisterUartJobs();
+            RegisterInsightsJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

@@ -20,33 +20,42 @@ namespace Plugin.AppInsights
             AppCenter.Start(typeof(Analytics), typeof(Microsoft.AppCenter.Crashes.Crashes));
         }
 
-        /// <summary>
-        /// Event, exception, identity and timing calls are accepted and dropped; nothing reaches
-        /// App Center.
-        /// </summary>
         public void ReportEvent(string eventName, Dictionary<string, string> additionalInfo = null, string logSender = null)
         {
-
+            var properties = new Dictionary<string, string>(additionalInfo ?? new Dictionary<string, string>());
+            if (logSender != null)
+            {
+                properties["logSender"] = logSender;
+            }
+            Analytics.TrackEvent(eventName, properties);
         }
 
         public void ReportException(Exception ex, string logSender = null)
         {
-
+            Microsoft.AppCenter.Crashes.Crashes.TrackError(ex, logSender == null ? null : new Dictionary<string, string> { ["logSender"] = logSender });
         }
 
         public void SetIdentity(string emailAddress)
         {
-
+            AppCenter.SetUserId(emailAddress);
         }
 
         public object StartTrackTime(string identifier)
         {
-            return new object();
+            return (identifier, System.Diagnostics.Stopwatch.StartNew());
         }
 
+        /// <summary>
+        /// Reports the time since StartTrackTime as an event named by its identifier.
+        /// </summary>
         public void StopTrackTime(object trackHandle, Dictionary<string, string> additionalInfo = null, string logSender = null)
         {
-
+            var (identifier, stopwatch) = ((string, System.Diagnostics.Stopwatch))trackHandle;
+            var properties = new Dictionary<string, string>(additionalInfo ?? new Dictionary<string, string>())
+            {
+                ["durationMs"] = stopwatch.ElapsedMilliseconds.ToString()
+            };
+            ReportEvent(identifier, properties, logSender);
         }
     }
 }

@@ -1,0 +1,124 @@
+// Stand-in for Android.App of the Android platform (Mono.Android), not served here: the activity
+// that the host sets as current, the main thread, pending intents and the dialog through which
+// the serial plug-in reports.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using Android.Content;
+
+namespace Android.App
+{
+    public class Activity : Context
+    {
+    }
+
+    public class Service : Context
+    {
+        public virtual void OnCreate()
+        {
+        }
+    }
+
+    public class Application : Context
+    {
+        /// <summary>
+        /// The main thread: what is posted here runs there, one at a time, in order.
+        /// </summary>
+        public static SynchronizationContext SynchronizationContext { get; } = new MainLooper();
+
+        sealed class MainLooper : SynchronizationContext
+        {
+            readonly BlockingCollection<(SendOrPostCallback callback, object state)> queue = new BlockingCollection<(SendOrPostCallback, object)>();
+
+            public MainLooper()
+            {
+                new Thread(() =>
+                {
+                    foreach (var (callback, state) in queue.GetConsumingEnumerable())
+                    {
+                        try
+                        {
+                            callback(state);
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.Error.WriteLine("main thread: " + ex);
+                        }
+                    }
+                }) { IsBackground = true, Name = "main" }.Start();
+            }
+
+            public override void Post(SendOrPostCallback d, object state) => queue.Add((d, state));
+        }
+    }
+
+    [Flags]
+    public enum PendingIntentFlags
+    {
+        OneShot = 0x40000000,
+        Immutable = 0x4000000
+    }
+
+    public sealed class PendingIntent : Java.Lang.Object
+    {
+        PendingIntent(Context context, Intent intent)
+        {
+            Context = context;
+            Intent = intent;
+        }
+
+        internal Context Context { get; }
+
+        internal Intent Intent { get; }
+
+        public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
+            new PendingIntent(context, intent);
+
+        /// <summary>
+        /// Sends the intent as a broadcast, as the system does when the pending intent fires.
+        /// </summary>
+        internal void Send() => Context.SendBroadcast(Intent);
+    }
+
+    public class DialogClickEventArgs : EventArgs
+    {
+    }
+
+    public class AlertDialog : Java.Lang.Object
+    {
+        /// <summary>
+        /// There is no screen: a dialog that is shown prints its title and message.
+        /// </summary>
+        public class Builder : Java.Lang.Object
+        {
+            string title;
+            string message;
+
+            public Builder(Context context)
+            {
+            }
+
+            public Builder SetTitle(string title)
+            {
+                this.title = title;
+                return this;
+            }
+
+            public Builder SetMessage(string message)
+            {
+                this.message = message;
+                return this;
+            }
+
+            public Builder SetCancelable(bool cancelable) => this;
+
+            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => this;
+
+            public AlertDialog Show()
+            {
+                Console.WriteLine($"[{title}] {message}");
+                return new AlertDialog();
+            }
+        }
+    }
+}
