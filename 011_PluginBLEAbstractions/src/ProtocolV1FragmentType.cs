@@ -16,6 +16,10 @@ namespace Plugin.BLE.Abstractions
 		/// <summary>
 		/// Extension fragments are sent through SendExtensionAsync.
 		/// </summary>
-		Extension = 4            // size = 20 bytes
+		Extension = 4,           // size = 20 bytes
+		/// <summary>
+		/// Sent by the reader alone; its two data bytes are an EndOfTransactionMessage code.
+		/// </summary>
+		ProprietaryNotification = 5
 	}
 }
