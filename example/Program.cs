@@ -19,6 +19,7 @@ namespace Example
             RegisterLogJobs();
             RegisterUartJobs();
             RegisterInsightsJobs();
+            RegisterNfcJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

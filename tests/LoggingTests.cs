@@ -26,7 +26,7 @@ namespace Tests
             Assert.Equal(2, lines.Length);
             Assert.Contains("||", lines[0]);
             Assert.DoesNotContain("north", lines[1]);
-            Assert.Equal(System.Convert.FromBase64String(lines[1].Trim()).Length % 16, 0);
+            Assert.Equal(0, System.Convert.FromBase64String(lines[1].Trim()).Length % 16);
 
             log.DeleteLog(this);
             log.ReadLog(out fileName, out stream);

@@ -5,7 +5,6 @@ using Android.Content;
 using Android.Nfc.CardEmulators;
 using Android.OS;
 using Android.Util;
-using Android.Provider;
 
 using Plugin.NFC;
 using Plugin.NFC.Abstractions;
