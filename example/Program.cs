@@ -20,6 +20,7 @@ namespace Example
             RegisterUartJobs();
             RegisterInsightsJobs();
             RegisterNfcJobs();
+            RegisterSerialJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

@@ -5,8 +5,6 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Android.OS;
-using Android.Views;
-using Android.Widget;
 using Android.Hardware.Usb;
 
 using Plugin.Serial.Abstractions;

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Hardware.Usb;
 using Android;
 using Android.Util;
-using Android.Widget;
 
 using Plugin.Serial.Abstractions;
 using Android.Runtime;

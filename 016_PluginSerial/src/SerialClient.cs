@@ -16,7 +16,6 @@ using Plugin.CurrentActivity;
 using Plugin.Serial.Abstractions;
 
 using Hoho.Android.UsbSerial.Driver;
-using System.Diagnostics;
 using QuaroFen.Asn1.Messaging.Artemis;
 using QuaroFen.Asn1.Messaging.Artemis.Support;
 
@@ -525,7 +524,7 @@ namespace Plugin.Serial
                     throw new LinkLossException(Plugin.CommunicationChannel.Abstractions.LinkLossStatus.SendError);
                 }
 
-                return InternalSendAsync(response);
+                return InternalSendAsync(PrepareMsg(response));
             }
             catch (Exception ex)
             {
