@@ -21,6 +21,7 @@ namespace Example
             RegisterInsightsJobs();
             RegisterNfcJobs();
             RegisterSerialJobs();
+            RegisterBleJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

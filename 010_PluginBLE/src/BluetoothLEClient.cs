@@ -14,9 +14,6 @@ using Android.Util;
 using Java.Util;
 using Nito.AsyncEx;
 using Plugin.BLE.Abstractions;
-using Plugin.BLE.Abstractions.Contracts;
-using Plugin.BLE.Abstractions.EventArgs;
-using Plugin.BLE.Abstractions.Exceptions;
 using Plugin.CommunicationChannel.Abstractions;
 using Plugin.Logging.Abstractions;
 using Plugin.CurrentActivity;
@@ -245,11 +242,12 @@ namespace Plugin.BLE
 
         public Task<bool> ConnectAsync(IDeviceInfo deviceInfo)
         {
-            // A fresh write event, reassembly buffer and fragment list are created for each
-            // connection, so no partial state carries over from an earlier link.
+            // A fresh write event, reassembly buffer and fragment list are created, and a receiver
+            // left waiting by an earlier link is forgotten, so no partial state carries over.
             m_characteristicWriteSync = new AutoResetEvent(false);
             m_payloadBuilder = new ProtocolV1PayloadBuilder();
             m_fragmentList = new ProtocolV1FragmentList();
+            characteristicReadTaskSourceCreated = false;
 
             this.gattCallback = new GattCallback(this);
             var info = deviceInfo as BLEDeviceInfo;

@@ -22,34 +22,41 @@ namespace Android.App
     public class Application : Context
     {
         /// <summary>
-        /// The main thread: what is posted here runs there, one at a time, in order.
+        /// The main thread.
         /// </summary>
-        public static SynchronizationContext SynchronizationContext { get; } = new MainLooper();
+        public static SynchronizationContext SynchronizationContext { get; } = new Looper("main");
+    }
 
-        sealed class MainLooper : SynchronizationContext
+    /// <summary>
+    /// A thread of the system's: what is posted to it runs there, one at a time, in order; an
+    /// await there resumes there.
+    /// </summary>
+    internal sealed class Looper : SynchronizationContext
+    {
+        readonly BlockingCollection<(SendOrPostCallback callback, object state)> queue = new BlockingCollection<(SendOrPostCallback, object)>();
+
+        public Looper(string name)
         {
-            readonly BlockingCollection<(SendOrPostCallback callback, object state)> queue = new BlockingCollection<(SendOrPostCallback, object)>();
-
-            public MainLooper()
+            new Thread(() =>
             {
-                new Thread(() =>
+                SetSynchronizationContext(this);
+                foreach (var (callback, state) in queue.GetConsumingEnumerable())
                 {
-                    foreach (var (callback, state) in queue.GetConsumingEnumerable())
+                    try
                     {
-                        try
-                        {
-                            callback(state);
-                        }
-                        catch (Exception ex)
-                        {
-                            Console.Error.WriteLine("main thread: " + ex);
-                        }
+                        callback(state);
                     }
-                }) { IsBackground = true, Name = "main" }.Start();
-            }
-
-            public override void Post(SendOrPostCallback d, object state) => queue.Add((d, state));
+                    catch (Exception ex)
+                    {
+                        Console.Error.WriteLine(name + " thread: " + ex);
+                    }
+                }
+            }) { IsBackground = true, Name = name }.Start();
         }
+
+        public override void Post(SendOrPostCallback d, object state) => queue.Add((d, state));
+
+        public void Post(Action action) => Post(_ => action(), null);
     }
 
     [Flags]

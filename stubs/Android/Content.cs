@@ -20,6 +20,7 @@ namespace Android.Content
         /// </summary>
         public virtual object GetSystemService(string name) => name switch
         {
+            BluetoothService => Bluetooth.BluetoothManager.Instance,
             UsbService => Hardware.Usb.UsbManager.Instance,
             _ => null
         };
