@@ -22,6 +22,7 @@ namespace Example
             RegisterNfcJobs();
             RegisterSerialJobs();
             RegisterBleJobs();
+            RegisterJalraTorJobs();
             if (args.Length == 0 || !Jobs.TryGetValue(args[0], out var job))
             {
                 Console.Error.WriteLine("usage: example <" + string.Join("|", Jobs.Keys) + "> ...  (see README.md)");

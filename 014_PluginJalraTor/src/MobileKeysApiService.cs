@@ -36,15 +36,15 @@ namespace Plugin.JalraTor
 
             if (wrapException.ErrorCode == MobkeysWrapErrorCode.InvalidInvitationCode)
             {
-                status = MobileKeysStatus.INVALID_INVITE_CODE;
+                status = MobileKeysStatus.INVALID_INVITIATION_CODE;
             }
             else if (wrapException.ErrorCode == MobkeysWrapErrorCode.EndpointNotPersonalized)
             {
-                status = MobileKeysStatus.ENDPOINT_NOT_PERSONALIZED;
+                status = MobileKeysStatus.ENDPONT_NOT_PERSONALIZED;
             }
             else if (wrapException.ErrorCode == MobkeysWrapErrorCode.ServerCommunicationFailed)
             {
-                status = MobileKeysStatus.COMMUNICATION_FAILED;
+                status = MobileKeysStatus.SERVER_COMM_FAILED;
             }
             else if (wrapException.ErrorCode == MobkeysWrapErrorCode.DeviceNotEligible)
             {
@@ -93,7 +93,7 @@ namespace Plugin.JalraTor
         }
 
         /// <summary>
-        /// Enrols the endpoint with an invitation code; a bad code surfaces as INVALID_INVITE_CODE
+        /// Enrols the endpoint with an invitation code; a bad code surfaces as INVALID_INVITIATION_CODE
         /// on the returned task.
         /// </summary>
         public Task<bool> SecureEndpointAsync(string inviteCode)

@@ -19,3 +19,127 @@ namespace Android.Runtime
     {
     }
 }
+
+namespace Android.Runtime
+{
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Java.Interop;
+
+    public enum JniHandleOwnership
+    {
+        DoNotTransfer = 0,
+        TransferLocalRef = 1,
+        TransferGlobalRef = 2,
+        DoNotRegister = 16
+    }
+
+    public interface IJavaObject : IDisposable
+    {
+        IntPtr Handle { get; }
+    }
+
+    /// <summary>
+    /// Names the Java type, method or field that a managed one binds.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor | AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class RegisterAttribute : Attribute
+    {
+        public RegisterAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public RegisterAttribute(string name, string signature, string connector) : this(name)
+        {
+            Signature = signature;
+            Connector = connector;
+        }
+
+        public string Name { get; }
+
+        public string Signature { get; }
+
+        public string Connector { get; }
+
+        public bool DoNotGenerateAcw { get; set; }
+
+        public string ApiSince { get; set; }
+    }
+
+    public class XAPeerMembers : JniPeerMembers
+    {
+        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType)
+        {
+        }
+    }
+
+    public static class JNINativeWrapper
+    {
+        /// <summary>
+        /// Calls from the Java side go through JavaBridge.CallBack here, so the delegate is used as
+        /// it is.
+        /// </summary>
+        public static Delegate CreateDelegate(Delegate dlg) => dlg;
+    }
+
+    /// <summary>
+    /// Strings and arrays cross the bridge as Java-side objects named by handles.
+    /// </summary>
+    public static class JNIEnv
+    {
+        public static IntPtr NewString(string text) => JavaBridge.Handle(text);
+
+        public static string GetString(IntPtr handle, JniHandleOwnership transfer) => (string)JavaBridge.Object(handle);
+
+        /// <summary>
+        /// Handles here live as long as their object, so there is nothing to delete.
+        /// </summary>
+        public static void DeleteLocalRef(IntPtr handle)
+        {
+        }
+
+        public static IntPtr ToLocalJniHandle(IJavaObject value) => value?.Handle ?? IntPtr.Zero;
+
+        public static IntPtr NewArray(byte[] array) => array == null ? IntPtr.Zero : JavaBridge.Handle(array.ToArray());
+
+        public static Array GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType)
+        {
+            var javaArray = (Array)JavaBridge.Object(handle);
+            if (javaArray == null)
+            {
+                return null;
+            }
+            var array = Array.CreateInstance(elementType, javaArray.Length);
+            for (int i = 0; i < javaArray.Length; i++)
+            {
+                array.SetValue(JavaBridge.ToManaged(javaArray.GetValue(i), elementType), i);
+            }
+            return array;
+        }
+
+        public static void CopyArray(byte[] source, IntPtr destination) => source.CopyTo((byte[])JavaBridge.Object(destination), 0);
+
+        public static void CopyArray(IntPtr source, byte[] destination) => ((byte[])JavaBridge.Object(source)).CopyTo(destination, 0);
+    }
+
+    public static class JavaList<T>
+    {
+        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>
+            (JavaBridge.Object(handle) as IList)?.Cast<object>().Select(e => (T)JavaBridge.ToManaged(e, typeof(T))).ToList();
+
+        public static IntPtr ToLocalJniHandle(IList<T> items) =>
+            items == null ? IntPtr.Zero : JavaBridge.Handle(items.Select(i => JavaBridge.ToJava(i)).ToList());
+    }
+
+    public static class JavaDictionary<K, V>
+    {
+        public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>
+            (JavaBridge.Object(handle) as IDictionary)?.Cast<DictionaryEntry>()
+                .ToDictionary(e => (K)JavaBridge.ToManaged(e.Key, typeof(K)), e => (V)JavaBridge.ToManaged(e.Value, typeof(V)));
+
+        public static IntPtr ToLocalJniHandle(IDictionary<K, V> items) =>
+            items == null ? IntPtr.Zero : JavaBridge.Handle(items.ToDictionary(e => JavaBridge.ToJava(e.Key), e => JavaBridge.ToJava(e.Value)));
+    }
+}

@@ -1,13 +1,49 @@
-// Stand-in for Java.Lang of the Android platform (Mono.Android), not served here: the base of
-// every Java-side object and the bit of Java reflection that the plug-ins call.
+// Stand-in for Java.Lang of the Android platform (Mono.Android), not served here: the peers of
+// Java objects and throwables, and the bit of Java reflection that the plug-ins call.
 using System;
 using System.Reflection;
+using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
-    public partial class Object : IDisposable
+    [Register("java/lang/Object", DoNotGenerateAcw = true)]
+    public class Object : IJavaObject, IJavaPeerable
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
+
+        IntPtr handle;
+
+        /// <summary>
+        /// A managed object is its own Java-side object, given a handle on first use.
+        /// </summary>
+        public Object()
+        {
+        }
+
+        public Object(IntPtr handle, JniHandleOwnership transfer)
+        {
+            this.handle = handle;
+            JavaBridge.SetPeer(handle, this);
+        }
+
+        public IntPtr Handle => handle != IntPtr.Zero ? handle : handle = JavaBridge.NewPeer(this);
+
+        public JniObjectReference PeerReference => new JniObjectReference(Handle);
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => typeof(Object);
+
         public Class Class => Class.FromType(GetType());
+
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+            (T)JavaBridge.GetObject(handle, typeof(T));
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+            GetObject<T>(handle, transfer);
 
         public void Dispose()
         {
@@ -16,6 +52,50 @@ namespace Java.Lang
         }
 
         protected virtual void Dispose(bool disposing)
+        {
+        }
+    }
+
+    [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
+    public class Throwable : System.Exception, IJavaObject, IJavaPeerable
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Throwable", typeof(Throwable));
+
+        readonly IntPtr handle;
+
+        public Throwable(IntPtr handle, JniHandleOwnership transfer) : base((JavaBridge.Object(handle) as System.Exception)?.Message)
+        {
+            this.handle = handle;
+            JavaBridge.SetPeer(handle, this);
+        }
+
+        public IntPtr Handle => handle;
+
+        public JniObjectReference PeerReference => new JniObjectReference(handle);
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => typeof(Throwable);
+
+        public void Dispose()
+        {
+        }
+    }
+
+    [Register("java/lang/Exception", DoNotGenerateAcw = true)]
+    public class Exception : Throwable
+    {
+        public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
     }

@@ -24,3 +24,24 @@ namespace Java.Util
         public override int GetHashCode() => value.GetHashCode();
     }
 }
+
+namespace Java.Util
+{
+    using Android.Runtime;
+
+    /// <summary>
+    /// A Java date; on the Java side it is a DateTimeOffset.
+    /// </summary>
+    [Register("java/util/Date", DoNotGenerateAcw = true)]
+    public class Date : Java.Lang.Object
+    {
+        protected Date(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+
+        /// <summary>
+        /// Milliseconds since 1970-01-01 UTC.
+        /// </summary>
+        public long Time => ((DateTimeOffset)Java.Interop.JavaBridge.Object(Handle)).ToUnixTimeMilliseconds();
+    }
+}
