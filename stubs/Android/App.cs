@@ -5,11 +5,30 @@ using System;
 using System.Collections.Concurrent;
 using System.Threading;
 using Android.Content;
+using Android.Runtime;
 
 namespace Android.App
 {
     public class Activity : Context
     {
+        public Activity()
+        {
+        }
+
+        protected Activity(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    public class Notification : Java.Lang.Object
+    {
+        [Register("android/app/Notification$Builder", DoNotGenerateAcw = true)]
+        public class Builder : Java.Lang.Object
+        {
+            protected Builder(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+            {
+            }
+        }
     }
 
     public class Service : Context

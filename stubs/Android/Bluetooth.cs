@@ -434,6 +434,13 @@ namespace Android.Bluetooth.LE
     {
     }
 
+    public sealed class ScanFilter : Java.Lang.Object
+    {
+        public sealed class Builder : Java.Lang.Object
+        {
+        }
+    }
+
     /// <summary>
     /// Each scan reports every peripheral in range once, on the main thread.
     /// </summary>

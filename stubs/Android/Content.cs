@@ -1,8 +1,10 @@
 // Stand-in for Android.Content of the Android platform (Mono.Android), not served here: contexts,
 // intents and broadcast receivers. A broadcast reaches the receivers registered for its action
 // (and its package, where it names one) on the main thread, as Android's do.
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 
 namespace Android.Content
 {
@@ -12,6 +14,14 @@ namespace Android.Content
         public const string UsbService = "usb";
 
         static readonly List<(Context context, BroadcastReceiver receiver, IntentFilter filter)> Receivers = new List<(Context, BroadcastReceiver, IntentFilter)>();
+
+        public Context()
+        {
+        }
+
+        protected Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
 
         public string PackageName { get; set; } = "security.host";
 
@@ -105,5 +115,16 @@ namespace Android.Content
         }
 
         public byte[] GetByteArrayExtra(string name) => extras.TryGetValue(name, out var value) ? value as byte[] : null;
+    }
+}
+
+namespace Android.Content.PM
+{
+    [Register("android/content/pm/ApplicationInfo", DoNotGenerateAcw = true)]
+    public class ApplicationInfo : Java.Lang.Object
+    {
+        protected ApplicationInfo(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
     }
 }

@@ -102,7 +102,39 @@ namespace Android.Runtime
 
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value?.Handle ?? IntPtr.Zero;
 
-        public static IntPtr NewArray(byte[] array) => array == null ? IntPtr.Zero : JavaBridge.Handle(array.ToArray());
+        /// <summary>
+        /// Handles here live as long as their object, so a global reference is the handle itself.
+        /// </summary>
+        public static IntPtr NewGlobalRef(IntPtr handle) => handle;
+
+        public static void DeleteGlobalRef(IntPtr handle)
+        {
+        }
+
+        public static IntPtr GetObjectClass(IntPtr handle) => JavaBridge.Handle(JavaBridge.ClassObject(JavaBridge.ClassName(JavaBridge.Object(handle))));
+
+        public static string GetClassNameFromInstance(IntPtr handle) => JavaBridge.ClassName(JavaBridge.Object(handle)).Replace('/', '.');
+
+        public static bool IsInstanceOf(IntPtr handle, IntPtr classHandle) =>
+            JavaBridge.IsInstanceOf(JavaBridge.Object(handle), JavaBridge.ClassNameOf(classHandle));
+
+        public static IntPtr GetMethodID(IntPtr classHandle, string name, string signature) => JavaBridge.MethodId(name, signature);
+
+        public static IntPtr CallObjectMethod(IntPtr handle, IntPtr methodId) => JavaBridge.Handle(Call(handle, methodId));
+
+        public static void CallVoidMethod(IntPtr handle, IntPtr methodId) => Call(handle, methodId);
+
+        static object Call(IntPtr handle, IntPtr methodId)
+        {
+            var target = JavaBridge.Object(handle);
+            return JavaBridge.Invoke(target, JavaBridge.ClassName(target), (string)JavaBridge.Object(methodId), Array.Empty<object>());
+        }
+
+        /// <summary>
+        /// A Java array of the items: primitives as they are, objects as their Java-side objects.
+        /// </summary>
+        public static IntPtr NewArray<T>(T[] array) =>
+            array == null ? IntPtr.Zero : JavaBridge.Handle(typeof(T).IsValueType ? array.Clone() : Array.ConvertAll(array, e => JavaBridge.ToJava(e)));
 
         public static Array GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType)
         {
@@ -119,9 +151,28 @@ namespace Android.Runtime
             return array;
         }
 
-        public static void CopyArray(byte[] source, IntPtr destination) => source.CopyTo((byte[])JavaBridge.Object(destination), 0);
+        public static void CopyArray<T>(T[] source, IntPtr destination)
+        {
+            var javaArray = (Array)JavaBridge.Object(destination);
+            for (int i = 0; i < source.Length; i++)
+            {
+                javaArray.SetValue(JavaBridge.ToJava(source[i]), i);
+            }
+        }
 
-        public static void CopyArray(IntPtr source, byte[] destination) => ((byte[])JavaBridge.Object(source)).CopyTo(destination, 0);
+        public static void CopyArray<T>(IntPtr source, T[] destination)
+        {
+            var javaArray = (Array)JavaBridge.Object(source);
+            if (javaArray is T[] same)
+            {
+                same.CopyTo(destination, 0);
+                return;
+            }
+            for (int i = 0; i < destination.Length; i++)
+            {
+                destination[i] = (T)JavaBridge.ToManaged(javaArray.GetValue(i), typeof(T));
+            }
+        }
     }
 
     public static class JavaList<T>
@@ -131,6 +182,19 @@ namespace Android.Runtime
 
         public static IntPtr ToLocalJniHandle(IList<T> items) =>
             items == null ? IntPtr.Zero : JavaBridge.Handle(items.Select(i => JavaBridge.ToJava(i)).ToList());
+    }
+
+    public static class CharSequence
+    {
+        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => value?.Handle ?? IntPtr.Zero;
+    }
+
+    public static class JavaArray<T>
+    {
+        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>
+            (IList<T>)JNIEnv.GetArray(handle, transfer, typeof(T));
+
+        public static IntPtr ToLocalJniHandle(IList<T> items) => JNIEnv.NewArray(items?.ToArray());
     }
 
     public static class JavaDictionary<K, V>

@@ -1,9 +1,15 @@
 // Stand-in for Android.Util of the Android platform (Mono.Android), not served here.
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 
 namespace Android.Util
 {
+    [Register("android/util/AttributeSet", DoNotGenerateAcw = true)]
+    public interface IAttributeSet : IJavaObject
+    {
+    }
+
     /// <summary>
     /// Integer keys in ascending order, each with its value.
     /// </summary>

@@ -19,6 +19,14 @@ namespace Java.Interop
         JniPeerMembers JniPeerMembers { get; }
     }
 
+    public static class JavaPeerableExtensions
+    {
+        extension(IJavaPeerable peer)
+        {
+            public IntPtr Handle => peer.PeerReference.Handle;
+        }
+    }
+
     public readonly struct JniObjectReference
     {
         public JniObjectReference(IntPtr handle)
@@ -44,6 +52,7 @@ namespace Java.Interop
         }
 
         public JniArgumentValue(IntPtr value) : this((long)value, 'L') { }
+        public JniArgumentValue(IJavaPeerable value) : this((long)(value?.PeerReference.Handle ?? IntPtr.Zero), 'L') { }
         public JniArgumentValue(bool value) : this(value ? 1 : 0, 'Z') { }
         public JniArgumentValue(sbyte value) : this(value, 'B') { }
         public JniArgumentValue(char value) : this(value, 'C') { }
@@ -67,6 +76,22 @@ namespace Java.Interop
         };
     }
 
+    /// <summary>
+    /// The stand-in's own: the arguments of a binding's constructor, given as a pointer to them;
+    /// a constructor without arguments passes null, also from code not marked unsafe.
+    /// </summary>
+    public sealed unsafe class JniConstructorArguments
+    {
+        JniConstructorArguments(JniArgumentValue* values)
+        {
+            Values = values;
+        }
+
+        internal JniArgumentValue* Values { get; }
+
+        public static implicit operator JniConstructorArguments(JniArgumentValue* values) => new JniConstructorArguments(values);
+    }
+
     public sealed class JniType
     {
         internal JniType(string name)
@@ -87,6 +112,7 @@ namespace Java.Interop
             JniPeerType = new JniType(jniPeerTypeName);
             ManagedPeerType = managedPeerType;
             InstanceMethods = new JniInstanceMethods(this);
+            InstanceFields = new JniInstanceFields(this);
             StaticMethods = new JniStaticMethods(this);
             StaticFields = new JniStaticFields(this);
         }
@@ -97,18 +123,25 @@ namespace Java.Interop
 
         public JniInstanceMethods InstanceMethods { get; }
 
+        public JniInstanceFields InstanceFields { get; }
+
         public JniStaticMethods StaticMethods { get; }
 
         public JniStaticFields StaticFields { get; }
 
         internal unsafe object Invoke(IJavaPeerable self, string id, JniArgumentValue* args)
         {
-            var values = new object[JavaBridge.ParameterCount(id)];
+            return JavaBridge.Invoke(self == null ? null : JavaBridge.Object(self.PeerReference.Handle), JniPeerType.Name, id, Arguments(id, args));
+        }
+
+        unsafe object[] Arguments(string signature, JniArgumentValue* args)
+        {
+            var values = new object[JavaBridge.ParameterCount(signature)];
             for (int i = 0; i < values.Length; i++)
             {
                 values[i] = args[i].ToJava();
             }
-            return JavaBridge.Invoke(self == null ? null : JavaBridge.Object(self.PeerReference.Handle), JniPeerType.Name, id, values);
+            return values;
         }
 
         public sealed class JniInstanceMethods
@@ -128,6 +161,64 @@ namespace Java.Interop
 
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
                 new JniObjectReference(JavaBridge.Handle(members.Invoke(self, encodedMember, parameters)));
+
+            public unsafe int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+                (int)members.Invoke(self, encodedMember, parameters);
+
+            public unsafe long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+                (long)members.Invoke(self, encodedMember, parameters);
+
+            /// <summary>
+            /// The Java side's classes are plain managed types here, so a non-virtual call goes the
+            /// same way as a virtual one.
+            /// </summary>
+            public unsafe JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+                InvokeVirtualObjectMethod(encodedMember, self, parameters);
+
+            /// <summary>
+            /// Makes the Java-side object of a binding's constructor, by the constructor that answers
+            /// the signature in the class registered for the type name. A managed subclass is its own
+            /// Java-side object, so for one of those nothing is made and the handle stays zero.
+            /// </summary>
+            public unsafe JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniConstructorArguments parameters) =>
+                declaringType != members.ManagedPeerType ? default :
+                new JniObjectReference(JavaBridge.Handle(JavaBridge.New(members.JniPeerType.Name, constructorSignature, members.Arguments(constructorSignature, parameters == null ? null : parameters.Values))));
+
+            /// <summary>
+            /// The Java-side object was made whole by StartCreateInstance.
+            /// </summary>
+            public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniConstructorArguments parameters)
+            {
+            }
+        }
+
+        public sealed class JniInstanceFields
+        {
+            readonly JniPeerMembers members;
+
+            internal JniInstanceFields(JniPeerMembers members)
+            {
+                this.members = members;
+            }
+
+            object Get(string encodedMember, IJavaPeerable self) =>
+                JavaBridge.Invoke(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, Array.Empty<object>());
+
+            public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => (bool)Get(encodedMember, self);
+
+            public int GetInt32Value(string encodedMember, IJavaPeerable self) => (int)Get(encodedMember, self);
+
+            public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) =>
+                new JniObjectReference(JavaBridge.Handle(Get(encodedMember, self)));
+
+            public void SetValue(string encodedMember, IJavaPeerable self, bool value) =>
+                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, value);
+
+            public void SetValue(string encodedMember, IJavaPeerable self, int value) =>
+                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, value);
+
+            public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) =>
+                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, JavaBridge.Object(value.Handle));
         }
 
         public sealed class JniStaticMethods
@@ -141,6 +232,18 @@ namespace Java.Interop
 
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) =>
                 new JniObjectReference(JavaBridge.Handle(members.Invoke(null, encodedMember, parameters)));
+
+            public unsafe bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) =>
+                (bool)members.Invoke(null, encodedMember, parameters);
+
+            public unsafe sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) =>
+                (sbyte)members.Invoke(null, encodedMember, parameters);
+
+            public unsafe short InvokeInt16Method(string encodedMember, JniArgumentValue* parameters) =>
+                (short)members.Invoke(null, encodedMember, parameters);
+
+            public unsafe void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) =>
+                members.Invoke(null, encodedMember, parameters);
         }
 
         public sealed class JniStaticFields
@@ -154,14 +257,31 @@ namespace Java.Interop
 
             public JniObjectReference GetObjectValue(string encodedMember) =>
                 new JniObjectReference(JavaBridge.Handle(JavaBridge.Invoke(null, members.JniPeerType.Name, encodedMember, Array.Empty<object>())));
+
+            public bool GetBooleanValue(string encodedMember) =>
+                (bool)JavaBridge.Invoke(null, members.JniPeerType.Name, encodedMember, Array.Empty<object>());
         }
+    }
+
+    /// <summary>
+    /// Names the type parameters of a generic Java type or method.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+    public sealed class JavaTypeParametersAttribute : Attribute
+    {
+        public JavaTypeParametersAttribute(string[] typeParameters)
+        {
+            TypeParameters = typeParameters;
+        }
+
+        public string[] TypeParameters { get; }
     }
 
     /// <summary>
     /// The stand-in's own: marks a Java-side class with its JNI type name, and a Java-side member
     /// with the "name.(signature)" id it answers.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class JavaAttribute : Attribute
     {
         public JavaAttribute(string name)
@@ -170,6 +290,41 @@ namespace Java.Interop
         }
 
         public string Name { get; }
+    }
+
+    /// <summary>
+    /// Finds the managed type of a JNI type name through the lookups that binding assemblies
+    /// register; the bridge asks these first.
+    /// </summary>
+    public static class TypeManager
+    {
+        static readonly List<Converter<string, Type>> lookups = new List<Converter<string, Type>>();
+
+        public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
+        {
+            lock (TypeManager.lookups)
+            {
+                TypeManager.lookups.AddRange(lookups);
+            }
+        }
+
+        /// <summary>
+        /// The managed name, as Type.GetType takes it, of the "jni/Name:Managed.Name/Nested" mapping
+        /// for the JNI type name; null when there is none.
+        /// </summary>
+        public static string LookupTypeMapping(string[] mappings, string javaType)
+        {
+            var mapping = mappings.FirstOrDefault(m => m.StartsWith(javaType + ":", StringComparison.Ordinal));
+            return mapping?.Substring(javaType.Length + 1).Replace('/', '+');
+        }
+
+        internal static Type Lookup(string jniName)
+        {
+            lock (lookups)
+            {
+                return lookups.Select(lookup => lookup(jniName)).FirstOrDefault(type => type != null);
+            }
+        }
     }
 
     /// <summary>
@@ -214,6 +369,30 @@ namespace Java.Interop
             Register(typeof(JavaBridge).Assembly);
         }
 
+        /// <summary>
+        /// The JNI type name of a Java-side object's class: its [Java] name, or the [Register] name
+        /// of a managed object that is its own Java-side object.
+        /// </summary>
+        internal static string ClassName(object javaObject) =>
+            javaObject.GetType().GetCustomAttribute<JavaAttribute>()?.Name ?? javaObject.GetType().GetCustomAttribute<RegisterAttribute>()?.Name ?? "java/lang/Object";
+
+        internal static string ClassNameOf(IntPtr classHandle) => ((ClassRef)Object(classHandle)).Name;
+
+        /// <summary>
+        /// Whether the object's class, a superclass or an interface of it is the named class.
+        /// </summary>
+        internal static bool IsInstanceOf(object javaObject, string className) =>
+            className == "java/lang/Object" || javaObject.GetType().GetInterfaces().Concat(Ancestors(javaObject.GetType()))
+                .Any(t => (t.GetCustomAttribute<JavaAttribute>(false)?.Name ?? t.GetCustomAttribute<RegisterAttribute>(false)?.Name) == className);
+
+        static IEnumerable<Type> Ancestors(Type type)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                yield return type;
+            }
+        }
+
         internal static object ClassObject(string name)
         {
             lock (gate)
@@ -225,6 +404,11 @@ namespace Java.Interop
                 return classRef;
             }
         }
+
+        /// <summary>
+        /// A method id is the handle of its "name.(signature)" id, the same for each look-up.
+        /// </summary>
+        internal static IntPtr MethodId(string name, string signature) => Handle(string.Intern(name + "." + signature));
 
         /// <summary>
         /// The handle of a Java-side object, the same for as long as it lives; zero for null.
@@ -321,7 +505,7 @@ namespace Java.Interop
             {
                 if (!managedTypes.TryGetValue(jniName, out var type))
                 {
-                    type = AppDomain.CurrentDomain.GetAssemblies()
+                    type = TypeManager.Lookup(jniName) ?? AppDomain.CurrentDomain.GetAssemblies()
                         .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                         .FirstOrDefault(t => !t.IsInterface && t.GetCustomAttribute<RegisterAttribute>(false)?.Name == jniName);
                     managedTypes[jniName] = type;
@@ -356,23 +540,66 @@ namespace Java.Interop
         /// </summary>
         internal static object Invoke(object target, string className, string id, object[] args)
         {
-            Type type;
+            var member = Member(target, className, id);
+            return Call(() => member switch
+            {
+                MethodInfo method => method.Invoke(target, args),
+                PropertyInfo property => property.GetValue(target),
+                FieldInfo field => field.GetValue(target),
+                _ => throw new MissingMethodException(className, id)
+            });
+        }
+
+        /// <summary>
+        /// Sets the Java-side field that answers the id.
+        /// </summary>
+        internal static void Set(object target, string className, string id, object value)
+        {
+            switch (Member(target, className, id))
+            {
+                case PropertyInfo property:
+                    property.SetValue(target, value);
+                    break;
+                case FieldInfo field:
+                    field.SetValue(target, value);
+                    break;
+                default:
+                    throw new MissingFieldException(className, id);
+            }
+        }
+
+        /// <summary>
+        /// Makes an object of the class registered for the type name, by the constructor that
+        /// answers the signature.
+        /// </summary>
+        internal static object New(string className, string signature, object[] args)
+        {
+            var constructor = JavaClass(null, className).GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .FirstOrDefault(c => c.GetCustomAttribute<JavaAttribute>()?.Name == signature)
+                ?? throw new MissingMethodException(className, "<init>" + signature);
+            return Call(() => constructor.Invoke(args));
+        }
+
+        static Type JavaClass(object target, string className)
+        {
             lock (gate)
             {
-                type = target?.GetType() ?? (javaClasses.TryGetValue(className, out var registered) ? registered : throw new InvalidOperationException($"no Java class {className}"));
+                return target?.GetType() ?? (javaClasses.TryGetValue(className, out var registered) ? registered : throw new InvalidOperationException($"no Java class {className}"));
             }
+        }
+
+        static MemberInfo Member(object target, string className, string id)
+        {
             var flags = (target == null ? BindingFlags.Static : BindingFlags.Instance) | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
-            var member = type.GetMembers(flags).FirstOrDefault(m => m.GetCustomAttribute<JavaAttribute>()?.Name == id)
+            return JavaClass(target, className).GetMembers(flags).FirstOrDefault(m => m.GetCustomAttribute<JavaAttribute>()?.Name == id)
                 ?? throw new MissingMethodException(className, id);
+        }
+
+        static object Call(Func<object> call)
+        {
             try
             {
-                return member switch
-                {
-                    MethodInfo method => method.Invoke(target, args),
-                    PropertyInfo property => property.GetValue(target),
-                    FieldInfo field => field.GetValue(target),
-                    _ => throw new MissingMethodException(className, id)
-                };
+                return call();
             }
             catch (TargetInvocationException e) when (e.InnerException?.GetType().GetCustomAttribute<JavaAttribute>() != null)
             {

@@ -13,6 +13,7 @@ namespace Java.Lang
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
         IntPtr handle;
+        bool bound;
 
         /// <summary>
         /// A managed object is its own Java-side object, given a handle on first use.
@@ -21,13 +22,33 @@ namespace Java.Lang
         {
         }
 
+        /// <summary>
+        /// The peer of a Java object; a zero handle is a binding's constructor, which sets the
+        /// handle of the object it has the Java side make.
+        /// </summary>
         public Object(IntPtr handle, JniHandleOwnership transfer)
         {
-            this.handle = handle;
-            JavaBridge.SetPeer(handle, this);
+            bound = true;
+            if (handle != IntPtr.Zero)
+            {
+                SetHandle(handle, transfer);
+            }
         }
 
-        public IntPtr Handle => handle != IntPtr.Zero ? handle : handle = JavaBridge.NewPeer(this);
+        public IntPtr Handle => handle != IntPtr.Zero || bound ? handle : handle = JavaBridge.NewPeer(this);
+
+        /// <summary>
+        /// A zero handle leaves the object its own Java-side object.
+        /// </summary>
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+            bound = value != IntPtr.Zero;
+            if (bound)
+            {
+                JavaBridge.SetPeer(value, this);
+            }
+        }
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle);
 
@@ -61,15 +82,23 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Throwable", typeof(Throwable));
 
-        readonly IntPtr handle;
+        IntPtr handle;
 
         public Throwable(IntPtr handle, JniHandleOwnership transfer) : base((JavaBridge.Object(handle) as System.Exception)?.Message)
         {
-            this.handle = handle;
-            JavaBridge.SetPeer(handle, this);
+            SetHandle(handle, transfer);
         }
 
         public IntPtr Handle => handle;
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+            if (value != IntPtr.Zero)
+            {
+                JavaBridge.SetPeer(value, this);
+            }
+        }
 
         public JniObjectReference PeerReference => new JniObjectReference(handle);
 
@@ -90,6 +119,35 @@ namespace Java.Lang
         public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
+    }
+
+    [Register("java/lang/Error", DoNotGenerateAcw = true)]
+    public class Error : Throwable
+    {
+        public Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
+    public sealed class Boolean : Object
+    {
+        public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/Short", DoNotGenerateAcw = true)]
+    public sealed class Short : Object
+    {
+        public Short(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/CharSequence", DoNotGenerateAcw = true)]
+    public interface ICharSequence : IJavaObject
+    {
     }
 
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -93,7 +93,7 @@ namespace JavaSide.Mobkeyswrap
         string getExternalId() => ExternalId;
 
         [Java("getOID.()Ljava/lang/String;")]
-        string getOID() => "1.3.6.1.4.1.4868.2.4.1";
+        string getOID() => "1.3.6.1.4.1.32473.1";
 
         [Java("getType.()Ljava/lang/String;")]
         string getType() => "PACS";
