@@ -143,6 +143,10 @@ namespace Android.Runtime
             {
                 return null;
             }
+            if (elementType.IsValueType && javaArray.GetType().GetElementType() == elementType)
+            {
+                return (Array)javaArray.Clone();
+            }
             var array = Array.CreateInstance(elementType, javaArray.Length);
             for (int i = 0; i < javaArray.Length; i++)
             {
@@ -160,19 +164,8 @@ namespace Android.Runtime
             }
         }
 
-        public static void CopyArray<T>(IntPtr source, T[] destination)
-        {
-            var javaArray = (Array)JavaBridge.Object(source);
-            if (javaArray is T[] same)
-            {
-                same.CopyTo(destination, 0);
-                return;
-            }
-            for (int i = 0; i < destination.Length; i++)
-            {
-                destination[i] = (T)JavaBridge.ToManaged(javaArray.GetValue(i), typeof(T));
-            }
-        }
+        public static void CopyArray<T>(IntPtr source, T[] destination) =>
+            GetArray(source, JniHandleOwnership.DoNotTransfer, typeof(T)).CopyTo(destination, 0);
     }
 
     public static class JavaList<T>

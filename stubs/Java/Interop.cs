@@ -204,6 +204,9 @@ namespace Java.Interop
             object Get(string encodedMember, IJavaPeerable self) =>
                 JavaBridge.Invoke(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, Array.Empty<object>());
 
+            void Set(string encodedMember, IJavaPeerable self, object value) =>
+                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, value);
+
             public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => (bool)Get(encodedMember, self);
 
             public int GetInt32Value(string encodedMember, IJavaPeerable self) => (int)Get(encodedMember, self);
@@ -211,14 +214,12 @@ namespace Java.Interop
             public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) =>
                 new JniObjectReference(JavaBridge.Handle(Get(encodedMember, self)));
 
-            public void SetValue(string encodedMember, IJavaPeerable self, bool value) =>
-                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, value);
+            public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
 
-            public void SetValue(string encodedMember, IJavaPeerable self, int value) =>
-                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, value);
+            public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
 
             public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) =>
-                JavaBridge.Set(JavaBridge.Object(self.PeerReference.Handle), members.JniPeerType.Name, encodedMember, JavaBridge.Object(value.Handle));
+                Set(encodedMember, self, JavaBridge.Object(value.Handle));
         }
 
         public sealed class JniStaticMethods
@@ -255,11 +256,11 @@ namespace Java.Interop
                 this.members = members;
             }
 
-            public JniObjectReference GetObjectValue(string encodedMember) =>
-                new JniObjectReference(JavaBridge.Handle(JavaBridge.Invoke(null, members.JniPeerType.Name, encodedMember, Array.Empty<object>())));
+            object Get(string encodedMember) => JavaBridge.Invoke(null, members.JniPeerType.Name, encodedMember, Array.Empty<object>());
 
-            public bool GetBooleanValue(string encodedMember) =>
-                (bool)JavaBridge.Invoke(null, members.JniPeerType.Name, encodedMember, Array.Empty<object>());
+            public JniObjectReference GetObjectValue(string encodedMember) => new JniObjectReference(JavaBridge.Handle(Get(encodedMember)));
+
+            public bool GetBooleanValue(string encodedMember) => (bool)Get(encodedMember);
         }
     }
 
