@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.Bluetooth;
 using Example;
@@ -93,6 +94,25 @@ namespace Tests
                 Assert.Equal(LinkLossStatus.LinkLostOnRequest, loss.Status);
                 Assert.False(channel.IsConnected());
                 await Assert.ThrowsAsync<LinkLossException>(() => channel.SendDataAsync(new byte[] { 0x02 }));
+            });
+        }
+
+        [Fact]
+        public async Task Ble_APayloadArrivingAfterACancelledWaitGoesToTheNextReceive()
+        {
+            var reader = Program.BleReader("A0:00:00:00:00:05", "Reader", payload => payload.Reverse().ToArray());
+
+            await WithReader(reader, async channel =>
+            {
+                using (var cancel = new CancellationTokenSource())
+                {
+                    var wait = channel.GetNextCommandAsync(cancel.Token);
+                    cancel.Cancel();
+                    await Assert.ThrowsAnyAsync<OperationCanceledException>(() => wait);
+                }
+                await channel.SendDataAsync(new byte[] { 0x01, 0x02 });
+                await Task.Delay(300);
+                Assert.Equal(new byte[] { 0x02, 0x01 }, await channel.ReceiveDataAsync().WaitAsync(Wait));
             });
         }
 

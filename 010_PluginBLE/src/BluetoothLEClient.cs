@@ -235,7 +235,9 @@ namespace Plugin.BLE
         {
             RequestMTUTaskSource = new TaskCompletionSource<bool>();
 
-            this.bluetoothGatt.RequestMtu(mtu_size);
+            var success = this.bluetoothGatt.RequestMtu(mtu_size);
+            if (!success)
+                RequestMTUTaskSource.TrySetResult(false);
 
             return RequestMTUTaskSource.Task;
         }
@@ -330,6 +332,8 @@ namespace Plugin.BLE
         {
             discoverServicesTaskSource = new TaskCompletionSource<bool>();
             var success = this.bluetoothGatt.DiscoverServices();
+            if (!success)
+                discoverServicesTaskSource.TrySetResult(false);
             return discoverServicesTaskSource.Task;
         }
         public void isSubscribe(bool value)
@@ -469,12 +473,23 @@ namespace Plugin.BLE
         #region Receive
 
         /// <summary>
-        /// Cancelling the token only abandons this wait. The read source stays pending until the
-        /// next ReceiveDataAsync replaces it or a disconnect fails it.
+        /// Cancelling the token abandons this wait and withdraws the receiver, so a later payload
+        /// waits for the next ReceiveDataAsync. The read source stays pending until the next
+        /// ReceiveDataAsync replaces it or a disconnect fails it.
         /// </summary>
         public Task<byte[]> GetNextCommandAsync(CancellationToken token = default(CancellationToken))
         {
-            return ReceiveDataAsync().WaitAsync(token);
+            var receiveTask = ReceiveDataAsync();
+            if (token.CanBeCanceled)
+            {
+                token.Register(() =>
+                {
+                    var source = characterisiticReadTaskSource;
+                    if (source != null && source.Task == receiveTask && GattCallback.IsAwaitingState(receiveTask))
+                        characteristicReadTaskSourceCreated = false;
+                });
+            }
+            return receiveTask.WaitAsync(token);
         }
 
         public Task<byte[]> ReceiveDataAsync()
@@ -967,7 +982,9 @@ namespace Plugin.BLE
 
                 // This always resolves true, even when negotiation failed. The outcome is visible
                 // only through the stored MTU value.
-                this.channel.RequestMTUTaskSource.SetResult(true);
+                var mtuSource = this.channel.RequestMTUTaskSource;
+                if (mtuSource != null)
+                    mtuSource.TrySetResult(true);
 
                 this.channel.log.Debug(LOG_SENDER, "On MTU change status : {0}, MTU= {1}", status, mtu);
             }
