@@ -92,6 +92,11 @@ namespace Plugin.BLE
                 return true;
             m_isScanning = true;
             var bleScanner = m_bluetoothAdapter.BluetoothLeScanner;
+            if (bleScanner == null)
+            {
+                m_isScanning = false;
+                return false;
+            }
             if (m_scanCallback == null)
             {
                 m_scanCallback = new LollipopScanCallback(m_log, bInfo =>
