@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using Example;
 using Plugin.CommunicationChannel.Abstractions;
@@ -42,6 +43,27 @@ namespace Tests
             Assert.False(channel.IsConnected());
             // Thrown at once, not as a faulted task.
             Assert.IsType<LinkLossException>(Record.Exception(() => { channel.GetNextCommandAsync(); }));
+        }
+
+        [Fact]
+        public async Task Nfc_ACancelledWaitForACommandEnds_AndTheNextWaitGetsTheCommand()
+        {
+            var service = Service.Value;
+            var channel = CrossNFC.Current;
+            await channel.EstablishConnectionAsync(new NFCDeviceInfo());
+
+            using (var cancel = new CancellationTokenSource())
+            {
+                var wait = channel.GetNextCommandAsync(cancel.Token);
+                cancel.Cancel();
+                await Assert.ThrowsAnyAsync<OperationCanceledException>(() => wait.WaitAsync(Wait));
+            }
+            var reader = Task.Run(() => service.Transceive(new byte[] { 0x00, 0xB0 }, Wait));
+            await Task.Delay(200);
+            Assert.Equal(new byte[] { 0x00, 0xB0 }, await channel.GetNextCommandAsync().WaitAsync(Wait));
+            await channel.SendDataAsync(new byte[] { 0x90, 0x00 });
+            Assert.Equal(new byte[] { 0x90, 0x00 }, await reader);
+            channel.Close();
         }
 
         [Fact]

@@ -247,7 +247,17 @@ namespace Plugin.NFC
 
         public Task<byte[]> GetNextCommandAsync(CancellationToken token = new CancellationToken())
         {
-            return ReceiveDataAsync();
+            var task = ReceiveDataAsync();
+            var source = m_characterisiticReadTaskSource;
+            var registration = token.Register(() =>
+            {
+                if (source.TrySetCanceled() && m_characterisiticReadTaskSource == source)
+                {
+                    characteristicReadTaskSourceCreated = false;
+                }
+            });
+            task.ContinueWith(_ => registration.Dispose(), TaskContinuationOptions.ExecuteSynchronously);
+            return task;
         }
 
         /// <summary>
