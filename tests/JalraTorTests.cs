@@ -54,6 +54,7 @@ namespace Tests
             secureElement.ResetSession();
             Assert.False(secureElement.IsAuthenticated);
             Assert.Equal("6985", secureElement.Dispatch(Util.HexStringToByteArray("80CB000000"), out _).ToHex());
+            Assert.False(secureElement.IsAuthenticated);
         }
 
         [Fact]

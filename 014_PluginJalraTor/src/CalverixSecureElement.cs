@@ -126,9 +126,12 @@ namespace Plugin.JalraTor
                         {
                             logService.Error(LOG_SENDER, "Answer from Calverix Secure Element is NULL");
                         }
-                        // Set after any 0xCB command, whatever the response; ResetSession is the
+                        // Set only when the 0xCB response ends in status 9000; ResetSession is the
                         // only place it is cleared.
-                        m_isAuthenticated = true;
+                        if (responseCB != null && responseCB.Length >= 2 && Util.GetUInt16(responseCB, responseCB.Length - 2) == 0x9000)
+                        {
+                            m_isAuthenticated = true;
+                        }
                         return responseCB;
                     default:
                         return null;
