@@ -19,14 +19,6 @@ namespace Java.Interop
         JniPeerMembers JniPeerMembers { get; }
     }
 
-    public static class JavaPeerableExtensions
-    {
-        extension(IJavaPeerable peer)
-        {
-            public IntPtr Handle => peer.PeerReference.Handle;
-        }
-    }
-
     public readonly struct JniObjectReference
     {
         public JniObjectReference(IntPtr handle)

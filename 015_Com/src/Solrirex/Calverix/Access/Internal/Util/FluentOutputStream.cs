@@ -53,7 +53,7 @@ namespace Com.Solrirex.Calverix.Access.Internal.Util {
 		{
 			// A derived or runtime-activated instance may already have a handle here; creating a
 			// second Java object would orphan it.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";

@@ -43,7 +43,7 @@ namespace Com.Solrirex.Calverix.Access.Internal.Util {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe StreamUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
