@@ -81,9 +81,9 @@ namespace Plugin.BLE
         /// <summary>
         /// Fixed 1024-byte PDU limit in both directions.
         /// </summary>
-        public int GetMaxReaderToDevicePduLength() => 1024;
+        public int GetMaxReaderToDevicePduLength() => BLEConstants.MAX_PDU_LENGTH;
 
-        public int GetMaxDeviceToReaderPduLength() => 1024;
+        public int GetMaxDeviceToReaderPduLength() => BLEConstants.MAX_PDU_LENGTH;
 
         public async Task<bool> ReleaseConnectionAsync(bool immediate = false)
         {
@@ -352,7 +352,7 @@ namespace Plugin.BLE
                 this.bluetoothGatt.SetCharacteristicNotification(this.notifyCharacteristic, true);
                 // This is the standard Client Characteristic Configuration descriptor. Writing the
                 // enable value to it turns notifications on at the reader.
-                var descriptor = this.notifyCharacteristic.GetDescriptor(UUID.FromString("00002902-0000-1000-8000-00805f9b34fb"));
+                var descriptor = this.notifyCharacteristic.GetDescriptor(UUID.FromString(BLEConstants.CHARACTERISTIC_UPDATE_NOTIFICATION_DESCRIPTOR_UUID));
                 if (IsReadBLEModuleVersion)
                 {
                     bool Value = descriptor.SetValue(Android.Bluetooth.BluetoothGattDescriptor.DisableNotificationValue.ToArray());
@@ -793,7 +793,7 @@ namespace Plugin.BLE
                     // Only the first 30 characters of the service UUID are compared, upper-cased,
                     // so services that differ only in their last 6 hex digits all match.
                     string uuidService = service.Uuid.ToString().Substring(0, 30).ToUpper();
-                    string requireUuid = "00009800-0000-1000-8000-00177A000002".Substring(0, 30);
+                    string requireUuid = BLEConstants.CALVERIX_SERVICE_BASE_UUID;
 
                     if (uuidService.Equals(requireUuid))
                     {
@@ -801,7 +801,7 @@ namespace Plugin.BLE
                         // prefix and its last 6 from the matched service. For example, service
                         // 00009800-0000-1000-8000-00177a000002 gives
                         // 0000AA00-0000-1000-8000-00177A000002.
-                        string uuidChar = "0000AA00-0000-1000-8000-00177A000002".Substring(0, 30) + service.Uuid.ToString().Substring(30);
+                        string uuidChar = BLEConstants.CALVERIX_COMMAND_RESP_CHAR_UUID_BASE + service.Uuid.ToString().Substring(30);
                         this.channel.notifyCharacteristic = service.GetCharacteristic(UUID.FromString(uuidChar));
 
                         if (this.channel.notifyCharacteristic != null)

@@ -110,7 +110,7 @@ namespace Plugin.BLE
             RunOnMainThread(() => {
                 bleScanner.StartScan(m_scanCallback);
             });
-            await Task.Delay(5000);
+            await Task.Delay(BLEConstants.BLE_SCAN_START_DURATION);
             RunOnMainThread(() =>
             {
                 bleScanner.StopScan(m_scanCallback);
@@ -138,7 +138,7 @@ namespace Plugin.BLE
                     if (service != null)
                     {
                         var uuid = service.ToString().ToUpper();
-                        var baseUuid = "00009800-0000-1000-8000-00177A";
+                        var baseUuid = BLEConstants.CALVERIX_SERVICE_BASE_UUID;
                         if (uuid.Length > baseUuid.Length && uuid.Substring(0, baseUuid.Length) == baseUuid)
                             return true;
                     }
@@ -188,7 +188,7 @@ namespace Plugin.BLE
             return Observable.Create<BLEDeviceInfo>(ob =>
             {
                 var scan = ScanResultReceived.AsObservable().Subscribe(ob.OnNext);
-                var timer = Observable.Interval(TimeSpan.FromSeconds(5)).StartWith(-1).Subscribe(async _ =>
+                var timer = Observable.Interval(TimeSpan.FromSeconds(BLEConstants.BLE_SCAN_REFRESH_INTERVAL_TIME)).StartWith(-1).Subscribe(async _ =>
                 {
                     await RunScan();
                 });

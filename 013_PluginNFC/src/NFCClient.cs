@@ -38,12 +38,12 @@ namespace Plugin.NFC
 
         public int GetMaxReaderToDevicePduLength()
         {
-			return 255;
+			return NFCConstants.MAX_PDU_LENGTH;
         }
 
         public int GetMaxDeviceToReaderPduLength()
         {
-			return 255;
+			return NFCConstants.MAX_PDU_LENGTH;
         }
 
         /// <summary>

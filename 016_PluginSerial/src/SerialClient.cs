@@ -56,7 +56,7 @@ namespace Plugin.Serial
         {
             Activity activity = Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity;
             m_logService = logService;
-            m_usbManager = (UsbManager)activity.GetSystemService("usb");
+            m_usbManager = (UsbManager)activity.GetSystemService(Context.UsbService);
             m_isEnabled = false;
 
             // BRD, StopBits, ...          
