@@ -355,13 +355,13 @@ namespace Plugin.BLE
                 var descriptor = this.notifyCharacteristic.GetDescriptor(UUID.FromString(BLEConstants.CHARACTERISTIC_UPDATE_NOTIFICATION_DESCRIPTOR_UUID));
                 if (IsReadBLEModuleVersion)
                 {
-                    bool Value = descriptor.SetValue(Android.Bluetooth.BluetoothGattDescriptor.DisableNotificationValue.ToArray());
+                    descriptor.SetValue(Android.Bluetooth.BluetoothGattDescriptor.DisableNotificationValue.ToArray());
                     // The switch command goes out before the descriptor write and is not awaited.
                     // Because IsReadBLEModuleVersion is still set, it is written as one raw
                     // payload, and that write clears the flag.
                     SendDataAsync(SWITCH_BLE_CONFIG_ASN1_PROTOCOL);
 
-                    bool val = descriptor.SetValue(Android.Bluetooth.BluetoothGattDescriptor.EnableNotificationValue.ToArray());
+                    descriptor.SetValue(Android.Bluetooth.BluetoothGattDescriptor.EnableNotificationValue.ToArray());
                     this.bluetoothGatt.WriteDescriptor(descriptor);
                 }
                 else
@@ -530,7 +530,7 @@ namespace Plugin.BLE
             {
                 this.notifyCharacteristic.SetValue(payload);
 
-                bool status = this.bluetoothGatt.WriteCharacteristic(this.notifyCharacteristic);
+                this.bluetoothGatt.WriteCharacteristic(this.notifyCharacteristic);
 
                 // Wait for this fragment to be fully written
 
@@ -556,7 +556,7 @@ namespace Plugin.BLE
                     // cannot release the wait for this fragment.
                     this.m_characteristicWriteSync.Reset();
 
-                    bool status = this.bluetoothGatt.WriteCharacteristic(this.notifyCharacteristic);
+                    this.bluetoothGatt.WriteCharacteristic(this.notifyCharacteristic);
 
                     // Don't wait answer if we have PR4 
 

@@ -27,11 +27,9 @@ namespace Plugin.Logging.Encrypt
             {
                 using (MemoryStream memoryStream = new MemoryStream()) {
 
-                String jsonString = (MessageToEncrypt);
-
                     using (CryptoStream cryptoStream = new CryptoStream(memoryStream, _myAes.CreateEncryptor(), CryptoStreamMode.Write))
                     {
-                        byte[] convbytes = Encoding.UTF8.GetBytes(jsonString);
+                        byte[] convbytes = Encoding.UTF8.GetBytes(MessageToEncrypt);
                         cryptoStream.Write(convbytes, 0, convbytes.Length);
                     }
 
@@ -65,8 +63,7 @@ namespace Plugin.Logging.Encrypt
                           }
                       });
                 Task.WaitAll(task);
-                String encryptedstring = task.Result.ToString();
-                       return encryptedstring;
+                return task.Result;
             }
             catch (Exception)
             {

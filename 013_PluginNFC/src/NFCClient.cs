@@ -144,9 +144,7 @@ namespace Plugin.NFC
         public async Task<bool> EstablishConnectionAsync(IDeviceInfo deviceInfo, bool isReadBLEModuleVersion)
         {
             IsReadBLEModuleVersion = isReadBLEModuleVersion;
-            bool connected = await EstablishConnectionAsync(deviceInfo);
-
-            return connected;
+            return await EstablishConnectionAsync(deviceInfo);
         }
 
         public async Task<bool> EstablishConnectionAsync(IDeviceInfo deviceInfo)

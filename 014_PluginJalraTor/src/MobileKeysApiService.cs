@@ -30,8 +30,6 @@ namespace Plugin.JalraTor
         /// </summary>
         private static MobileKeysException BuildMobileKeysException(MobkeysWrapException wrapException)
         {
-
-            MobileKeysException mobileKeysException;
             MobileKeysStatus status = MobileKeysStatus.UNKNOWN_ERROR;
 
             if (wrapException.ErrorCode == MobkeysWrapErrorCode.InvalidInvitationCode)
@@ -55,9 +53,7 @@ namespace Plugin.JalraTor
                 status = MobileKeysStatus.INVALID_APPLICATION;
             }
 
-            mobileKeysException = new MobileKeysException(status);
-
-            return (mobileKeysException);
+            return new MobileKeysException(status);
         }
 
         public bool IsPersonalized()
@@ -146,7 +142,7 @@ namespace Plugin.JalraTor
                 {
                     // The Java date is milliseconds since the Unix epoch; for example 1000 ms
                     // becomes 10,000,000 ticks, one second after 1970-01-01 UTC.
-                    long milliseconds = (long)endpointInfo.LastServerSyncDate.Time;
+                    long milliseconds = endpointInfo.LastServerSyncDate.Time;
                     long ticks = milliseconds * TimeSpan.TicksPerMillisecond;
                     DateTime datetime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(ticks);
 

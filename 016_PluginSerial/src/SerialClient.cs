@@ -226,8 +226,7 @@ namespace Plugin.Serial
         public async Task<bool> EstablishConnectionAsync(IDeviceInfo deviceInfo, bool isReadBLEModuleVersion)
         {
             IsReadBLEModuleVersion = isReadBLEModuleVersion;
-            var success = await EstablishConnectionAsync(deviceInfo);
-            return success;
+            return await EstablishConnectionAsync(deviceInfo);
         }
 
         public async Task<bool> EstablishConnectionAsync(IDeviceInfo deviceInfo)
@@ -588,11 +587,10 @@ namespace Plugin.Serial
 
         private async Task<byte[]> InternalReceiveAsync()
         {
-            byte[] retVal = await Task.Run(() =>
+            return await Task.Run(() =>
             {
                 return InternalReceive(m_serialPort, READ_TIMEOUT_IN_MS);
             });
-            return retVal;
         }
 
         private bool InternalSend(IUsbSerialPort port, byte[] data)
@@ -604,11 +602,10 @@ namespace Plugin.Serial
 
         private async Task<bool> InternalSendAsync(byte[] data)
         {
-            bool retVal = await Task.Run(() =>
+            return await Task.Run(() =>
             {
                 return InternalSend(m_serialPort, data);
             });
-            return retVal;
         }
 
         /// <summary>
