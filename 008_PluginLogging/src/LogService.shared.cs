@@ -51,7 +51,7 @@ namespace Plugin.Logging
 
         public void Print(object sender, string data) => Console.WriteLine($"{sender}: {data}");
 
-        public void PrintByte(string v1, byte v2) => Console.WriteLine($"{v1}: {v2:X2}");
+        public void PrintByte(string sender, byte data) => Console.WriteLine($"{sender}: {data:X2}");
 
         void Write(LogLevel kind, object sender, string message, params object[] parameters)
         {

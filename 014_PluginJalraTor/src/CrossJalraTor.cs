@@ -32,7 +32,7 @@ namespace Plugin.JalraTor
         /// </summary>
         private static readonly Lazy<ICalverixSecureElement> SecureElement = new Lazy<ICalverixSecureElement>(() => CreateCalverixSecureElement(), LazyThreadSafetyMode.PublicationOnly);
 
-        private static readonly Lazy<IMobileKeysApi> MobikeKeyApi = new Lazy<IMobileKeysApi>(() => CreateMobileKeys(), LazyThreadSafetyMode.PublicationOnly);
+        private static readonly Lazy<IMobileKeysApi> MobileKeyApi = new Lazy<IMobileKeysApi>(() => CreateMobileKeys(), LazyThreadSafetyMode.PublicationOnly);
 
 
         public static ICalverixSecureElement CurrentSecureElement
@@ -52,7 +52,7 @@ namespace Plugin.JalraTor
         {
             get
             {
-                var ret = MobikeKeyApi.Value;
+                var ret = MobileKeyApi.Value;
                 if (ret == null)
                 {
                     throw NotImplementedInReferenceAssembly();

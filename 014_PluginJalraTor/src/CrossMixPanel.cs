@@ -20,13 +20,13 @@ namespace Plugin.JalraTor
         /// PublicationOnly lets racing threads each build a service, but all of them receive the
         /// first one published.
         /// </summary>
-        private static readonly Lazy<IMixPanelApi> IMixPanelApi = new Lazy<Abstractions.IMixPanelApi>(() => CreateMixpanelApi(), LazyThreadSafetyMode.PublicationOnly);
+        private static readonly Lazy<IMixPanelApi> MixpanelApi = new Lazy<IMixPanelApi>(() => CreateMixpanelApi(), LazyThreadSafetyMode.PublicationOnly);
 
         public static IMixPanelApi CurrentMixpanelApi
         {
             get
             {
-                var ret = IMixPanelApi.Value;
+                var ret = MixpanelApi.Value;
                 // The factory always returns an instance here, so this only guards a null factory
                 // result.
                 if (ret == null)

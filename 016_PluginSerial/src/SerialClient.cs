@@ -651,8 +651,8 @@ namespace Plugin.Serial
             // time.
             probeTable.AddProduct(0x1B4F, 0x0008, Java.Lang.Class.FromType(typeof(CdcAcmSerialDriver)));
 
-            UsbSerialProber usbProlocer = new UsbSerialProber(probeTable);
-            return AsyncExtensions.FindAllDriversAsync(usbProlocer, usbManager);
+            UsbSerialProber usbProber = new UsbSerialProber(probeTable);
+            return AsyncExtensions.FindAllDriversAsync(usbProber, usbManager);
         }
 
         public static bool HasCompatibleConnectionAsync(UsbManager usbManager) // may throw exception..

@@ -109,9 +109,9 @@ namespace Plugin.Logging.Abstractions
         /// <summary>
         ///  Print an Hex byte
         /// </summary>
-        /// <param name="v1">Container</param>
-        /// <param name="v2">Value to print</param>
-        void PrintByte(string v1, byte v2);
+        /// <param name="sender">Container</param>
+        /// <param name="data">Value to print</param>
+        void PrintByte(string sender, byte data);
     }
 
     /// <summary>
