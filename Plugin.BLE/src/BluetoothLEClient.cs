@@ -480,16 +480,15 @@ namespace Plugin.BLE
         public Task<byte[]> GetNextCommandAsync(CancellationToken token = default(CancellationToken))
         {
             var receiveTask = ReceiveDataAsync();
-            if (token.CanBeCanceled)
+            var registration = token.Register(() =>
             {
-                token.Register(() =>
-                {
-                    var source = characterisiticReadTaskSource;
-                    if (source != null && source.Task == receiveTask && GattCallback.IsAwaitingState(receiveTask))
-                        characteristicReadTaskSourceCreated = false;
-                });
-            }
-            return receiveTask.WaitAsync(token);
+                if (characterisiticReadTaskSource?.Task == receiveTask && GattCallback.IsAwaitingState(receiveTask))
+                    characteristicReadTaskSourceCreated = false;
+            });
+            var wait = receiveTask.WaitAsync(token);
+            // On cancellation the registration has fired; disposing it from here could remove it first.
+            wait.ContinueWith(_ => registration.Dispose(), TaskContinuationOptions.NotOnCanceled | TaskContinuationOptions.ExecuteSynchronously);
+            return wait;
         }
 
         public Task<byte[]> ReceiveDataAsync()
