@@ -142,6 +142,8 @@ namespace Tests
 
             Assert.Equal(new byte[] { 1, 2 }, buffer.Take(2, 1000));
             Assert.Throws<TimeoutException>(() => buffer.Take(4, 100));
+            port.Incoming.Enqueue(4);
+            Assert.Equal(new byte[] { 3, 4 }, buffer.Take(2, 1000));
         }
     }
 }

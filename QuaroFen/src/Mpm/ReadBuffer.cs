@@ -9,6 +9,7 @@ namespace QuaroFen.Mpm
     {
         private readonly ReplaySubject<byte> receivedBytes;
         private readonly IDisposable receivedSubscription;
+        private int takenCount;
 
         /// <summary>
         /// Every pollingPeriodMs, all bytes waiting on the UART are pushed into a replay subject.
@@ -33,17 +34,20 @@ namespace QuaroFen.Mpm
         }
 
         /// <summary>
-        /// The subject replays every byte since construction, so each call returns the first count
-        /// bytes ever received, not the newest. It throws TimeoutException when fewer than count
-        /// arrive within timeoutMs.
+        /// The subject replays every byte since construction, so each call skips the bytes that
+        /// earlier calls took and returns the next count. It throws TimeoutException when fewer
+        /// than count arrive within timeoutMs, and those bytes stay for the next call.
         /// </summary>
         public byte[] Take(int count, int timeoutMs)
         {
-            return this.receivedBytes
+            var bytes = this.receivedBytes
+                    .Skip(this.takenCount)
                     .Take(count)
                     .ToArray()
                     .Timeout(TimeSpan.FromMilliseconds(timeoutMs))
                     .Wait();
+            this.takenCount += count;
+            return bytes;
         }
 
         public void Dispose()
